@@ -8,10 +8,10 @@ namespace EditControlMaxStrUpdateDemo
     /// </summary>
     public partial class MainWindow : Window
     {
-        string s = @"General recipe contents: 
+        string shortText = @"General recipe contents: 
                 Gather ingredients.";
 
-        string s1 = @"Code for modifying keys
+        string longText = @"Code for modifying keys
 
             alt = % , shift = + and ctrl = ^
 
@@ -45,13 +45,13 @@ namespace EditControlMaxStrUpdateDemo
 
         private void Button_Click(object sender, RoutedEventArgs e)
         {
-            this.contentsTextBox.Text = (cnt % 2 == 1 ? s : s1);
+            this.contentsTextBox.Text = (cnt % 2 == 1 ? shortText : longText);
             cnt++;
         }
 
         private void contentsTextBox_Loaded(object sender, RoutedEventArgs e)
         {
-            this.contentsTextBox.Text = s1;
+            this.contentsTextBox.Text = longText;
         }
     }
 }
